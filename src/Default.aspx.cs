@@ -24,7 +24,7 @@ public class MobilePages_Default : FT.BasePageUI
     {
         get
         {
-            return ((System.Web.Profile.DefaultProfile)(this.Context.Profile));
+            return (System.Web.Profile.DefaultProfile)this.Context.Profile;
         }
 
     }
@@ -32,7 +32,7 @@ public class MobilePages_Default : FT.BasePageUI
     {
         get
         {
-            return ((ASP.global_asax)(this.Context.ApplicationInstance));
+            return (ASP.global_asax)this.Context.ApplicationInstance;
         }
     }
 
